@@ -1,0 +1,18 @@
+namespace TordaTra.Revit.ExcelReader.Utils {
+  internal class Argument<T> : IArgument<T> {
+    private T _value;
+
+    public Argument(T value) {
+      this._value = value;
+    }
+
+    /// <summary>
+    /// Explicit implementation, so Value is reachable only through IArgument&lt;T&gt;.
+    /// </summary>
+    T IArgument<T>.Value {
+      get {
+        return this._value;
+      }
+    }
+  }
+}
