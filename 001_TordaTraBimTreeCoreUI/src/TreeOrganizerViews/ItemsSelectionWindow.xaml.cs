@@ -2,10 +2,8 @@ using System.ComponentModel;
 using System.Windows;
 using System.Windows.Controls;
 using TordaTra.Common.UI;
-using TordaTra.Common.WindowsIntegration;
 using TordaTra.Wpf.Extensions.Base;
 using TordaTra.Wpf.Preload;
-using TordaTra.Wpf.Styles.StylePrimitives;
 
 namespace TordaTra.BimTreeCore.UI.TreeOrganizerViews
 {

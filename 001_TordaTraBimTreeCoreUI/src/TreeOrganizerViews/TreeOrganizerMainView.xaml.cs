@@ -1,6 +1,5 @@
 using System.ComponentModel;
 using System.Windows;
-using TordaTra.CollectionExtensions.ObservableListView;
 using TordaTra.Common.UI;
 using TordaTra.Wpf.Extensions.Base;
 using TordaTra.Wpf.Preload;

@@ -1,7 +1,6 @@
 using System.ComponentModel;
 using System.Windows;
 using System.Windows.Controls;
-using TordaTra.CollectionExtensions.ObservableListView;
 using TordaTra.Common.UI;
 using TordaTra.Wpf.Extensions.Base;
 using TordaTra.Wpf.Preload;

@@ -1,0 +1,7 @@
+namespace TordaTra.BimCore.Enums
+{
+    public enum ParameterSource
+    {
+        CreatedParameter
+    }
+}

@@ -1,0 +1,13 @@
+using Autodesk.Revit.DB;
+
+namespace TordaTra.ElementExtentions.StorageClasses
+{
+    /// <summary>
+    /// One inserted element and the element it was inserted for.
+    /// </summary>
+    public class InsertedElementDataItem
+    {
+        public Element RelatedElement;
+        public Element InsertedElement;
+    }
+}
