@@ -96,20 +96,10 @@ namespace Autodesk.Revit.DB
         Integer
     }
 
+    /// <summary>Bounds in screen pixels; Revit reads them, nothing here does.</summary>
     public class Rectangle
     {
-        public Rectangle(int left, int top, int right, int bottom)
-        {
-            Left = left;
-            Top = top;
-            Right = right;
-            Bottom = bottom;
-        }
-
-        public int Left { get; }
-        public int Top { get; }
-        public int Right { get; }
-        public int Bottom { get; }
+        public Rectangle(int left, int top, int right, int bottom) { }
     }
 
     public interface IFailuresPreprocessor
