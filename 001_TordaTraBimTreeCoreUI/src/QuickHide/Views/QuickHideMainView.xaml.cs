@@ -29,10 +29,11 @@ namespace TordaTra.BimTreeCore.UI.QuickHide.Views
 
         public void SetModel(QuickHideRepresenterModel bimModel)
         {
-            // With no ParentView, ViewLoaded runs now instead of waiting for Loaded.
+            // With no ParentView, ViewLoaded runs now instead of waiting for Loaded, and Loaded is detached.
             DataContext = bimModel;
             if (bimModel.ParentView == null)
             {
+                Loaded -= MainView_Loaded;
                 ((QuickHideRepresenterModel)DataContext).ViewLoaded();
             }
         }
