@@ -26,5 +26,5 @@ foreach (var line in lines.Distinct(new LineComparer()))
 
 Console.WriteLine("Radiator: " + new RadiatorSymbolInfo(symbol, 1250, 800));
 
-var failures = new FailuresAccessor("Change type", new FailureMessageAccessor(BuiltInFailures.FamilyFailures.CannotMakeTypeCB));
+var failures = new FailuresAccessor(new FailureMessageAccessor(BuiltInFailures.FamilyFailures.CannotMakeTypeCB));
 Console.WriteLine("Failure answer: " + new CantReplaceWarningSwallower().PreprocessFailures(failures));

@@ -142,17 +142,14 @@ namespace Autodesk.Revit.DB
     /// <summary>The failures of one transaction, as Revit hands them to a preprocessor.</summary>
     public class FailuresAccessor
     {
-        private readonly string _transactionName;
         private readonly IList<FailureMessageAccessor> _messages;
 
-        public FailuresAccessor(string transactionName, params FailureMessageAccessor[] messages)
+        public FailuresAccessor(params FailureMessageAccessor[] messages)
         {
-            _transactionName = transactionName;
             _messages = messages;
         }
 
         public IList<FailureMessageAccessor> GetFailureMessages() => _messages;
-        public string GetTransactionName() => _transactionName;
         public IList<string> GetAttemptedResolutionTypes(FailureMessageAccessor message) => message.AttemptedResolutionTypes;
     }
 }

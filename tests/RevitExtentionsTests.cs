@@ -79,10 +79,10 @@ public class RevitExtentionsTests
         var other = new FailureDefinitionId();
 
         Assert.Equal(FailureProcessingResult.ProceedWithRollBack, swallower.PreprocessFailures(
-            new FailuresAccessor("t", new FailureMessageAccessor(other, "a", "b", "c"))));
+            new FailuresAccessor(new FailureMessageAccessor(other, "a", "b", "c"))));
         Assert.Equal(FailureProcessingResult.ProceedWithRollBack, swallower.PreprocessFailures(
-            new FailuresAccessor("t", new FailureMessageAccessor(other), new FailureMessageAccessor(BuiltInFailures.FamilyFailures.CannotMakeTypeCB))));
+            new FailuresAccessor(new FailureMessageAccessor(other), new FailureMessageAccessor(BuiltInFailures.FamilyFailures.CannotMakeTypeCB))));
         Assert.Equal(FailureProcessingResult.Continue, swallower.PreprocessFailures(
-            new FailuresAccessor("t", new FailureMessageAccessor(other, "a", "b"))));
+            new FailuresAccessor(new FailureMessageAccessor(other, "a", "b"))));
     }
 }

@@ -46,10 +46,10 @@ namespace TordaTra.BimTreeCore.UI.TreeOrganizerViews
             model.CloseView(true);
         }
 
-        public void CloseView(bool b)
+        public void CloseView(bool result)
         {
             // Valid only for a window shown with ShowDialog; otherwise this throws.
-            DialogResult = b;
+            DialogResult = result;
             ((ViewModelBase)DataContext).Close -= CloseView;
             Close();
         }

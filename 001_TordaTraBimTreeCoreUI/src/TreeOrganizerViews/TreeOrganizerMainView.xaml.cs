@@ -43,10 +43,10 @@ namespace TordaTra.BimTreeCore.UI.TreeOrganizerViews
             model.CloseView(true);
         }
 
-        public void CloseView(bool b)
+        public void CloseView(bool result)
         {
             // Setting DialogResult works only after ShowDialog.
-            DialogResult = b;
+            DialogResult = result;
             ((ViewModelBase)DataContext).Close -= CloseView;
             Close();
         }

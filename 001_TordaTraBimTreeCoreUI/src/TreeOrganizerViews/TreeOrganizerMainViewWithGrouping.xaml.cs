@@ -45,10 +45,10 @@ namespace TordaTra.BimTreeCore.UI.TreeOrganizerViews
             model.CloseView(true);
         }
 
-        public void CloseView(bool b)
+        public void CloseView(bool result)
         {
             // Throws unless the window was shown with ShowDialog.
-            DialogResult = b;
+            DialogResult = result;
             ((ViewModelBase)DataContext).Close -= CloseView;
             Close();
         }

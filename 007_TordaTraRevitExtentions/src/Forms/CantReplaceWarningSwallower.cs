@@ -8,7 +8,6 @@ public class CantReplaceWarningSwallower : IFailuresPreprocessor
 	public FailureProcessingResult PreprocessFailures(FailuresAccessor failuresAccessor)
 	{
 		var failureMessages = failuresAccessor.GetFailureMessages();
-		failuresAccessor.GetTransactionName();
 		foreach (var failureMessageAccessor in failureMessages)
 		{
 			// Three or more attempted resolutions on any one message means giving up: warn, then

@@ -34,7 +34,7 @@ namespace TordaTra.BimTreeCore.UI.QuickHide.Views
             if (bimModel.ParentView == null)
             {
                 Loaded -= MainView_Loaded;
-                ((QuickHideRepresenterModel)DataContext).ViewLoaded();
+                bimModel.ViewLoaded();
             }
         }
 
@@ -42,7 +42,7 @@ namespace TordaTra.BimTreeCore.UI.QuickHide.Views
         {
             // Loaded may fire before SetModel, while DataContext is still null; the handler is
             // detached either way, so no later Loaded calls ViewLoaded.
-            if ((QuickHideRepresenterModel)DataContext != null)
+            if (DataContext != null)
             {
                 ((QuickHideRepresenterModel)DataContext).ViewLoaded();
             }
@@ -61,7 +61,7 @@ namespace TordaTra.BimTreeCore.UI.QuickHide.Views
             model.CloseView(true);
         }
 
-        private void CloseView(bool b)
+        private void CloseView(bool result)
         {
             ((QuickHideRepresenterModel)DataContext).Close -= CloseView;
         }
@@ -77,11 +77,8 @@ namespace TordaTra.BimTreeCore.UI.QuickHide.Views
             // top, right, bottom, so it opens at 100,100 and is 600 wide by 420 high.
             data.InitialState.DockPosition = DockPosition.Floating;
             
-            // Инициализируем прямоугольник для плавающего состояния
-            Rectangle rectangle = new Rectangle(100, 100, 700, 520);
-
             // Устанавливаем прямоугольник в плавающее состояние
-            data.InitialState.SetFloatingRectangle(rectangle);
+            data.InitialState.SetFloatingRectangle(new Rectangle(100, 100, 700, 520));
             // The pane stays hidden until it is shown from code.
             data.VisibleByDefault = false;
         }

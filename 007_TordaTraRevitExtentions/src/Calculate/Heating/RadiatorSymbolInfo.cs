@@ -16,9 +16,8 @@ public class RadiatorSymbolInfo
     {
         // Throws when symbol is null, because the constructor stores it unchecked; Power and
         // Length use current-culture formatting, so decimal separators vary by machine.
-        var output = "symbolId=" + this.symbol.Id.ToString() + ";" +
-                     "Power=" + (Power).ToString() + ";" +
-                     "Length=" + (Length).ToString();
-        return output;
+        return "symbolId=" + this.symbol.Id.ToString() + ";" +
+               "Power=" + Power.ToString() + ";" +
+               "Length=" + Length.ToString();
     }
 }
